@@ -1,0 +1,55 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+using Xunit;
+
+namespace Questao25.Tests
+{
+    public class ProgramTests
+    {
+        // Runs the built program as its own process, as a terminal would, with the given lines as its input.
+        static (string Output, string Error) Run(string input)
+        {
+            var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "Questao25.dll"))
+            {
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+                StandardOutputEncoding = Encoding.UTF8,
+            };
+            using var process = Process.Start(start);
+            process.StandardInput.Write(input);
+            process.StandardInput.Close();
+            var error = process.StandardError.ReadToEndAsync();
+            string output = process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
+            return (output, error.Result);
+        }
+
+        [Fact]
+        public void PrintsTheResultForTheSecondNumber()
+        {
+            var (output, _) = Run("1\n4\n");
+
+            Assert.Contains("O menor número positivo divisível pela sequência fornecida é: 3 ", output);
+        }
+
+        [Fact]
+        public void PrintsZeroWhenTheSecondNumberIsOneOrBelow()
+        {
+            var (output, _) = Run("1\n1\n");
+
+            Assert.Contains("O menor número positivo divisível pela sequência fornecida é: 0 ", output);
+        }
+
+        [Fact]
+        public void EmptyFirstNumberEndsTheProgramBeforeTheSecondPrompt()
+        {
+            var (output, error) = Run("\n");
+
+            Assert.Contains("FormatException", error);
+            Assert.DoesNotContain("segundo", output);
+        }
+    }
+}
