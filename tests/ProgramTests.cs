@@ -8,7 +8,7 @@ namespace Questao25.Tests
 {
     public class ProgramTests
     {
-        // Runs the built program as its own process, as a terminal would, with the given lines as its input.
+        // Runs the built program as its own process, with the given lines piped to its standard input.
         static (string Output, string Error) Run(string input)
         {
             var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "Questao25.dll"))
