@@ -19,8 +19,8 @@ namespace Questao25
             List<int> divisores = new List<int>();
             // Each test below sees num2 after any decrements made earlier in the same pass, so one
             // pass can step down several numbers. For example, 4 adds 2 and then 3, leaving 1, so
-            // 3 is printed.
-            while (num2 > 1)
+            // 6 is printed.
+            while (num2 > 1 && num2 >= num1)
             {
                 if (num2 % 2 == 0)
                 {
@@ -69,9 +69,8 @@ namespace Questao25
             {
                 result *= divisor;
             }
-            // Integer division truncates. If num2 starts at 1 or below, the list stays empty,
-            // result stays 1, and 0 is printed.
-            Console.WriteLine("O menor número positivo divisível pela sequência fornecida é: {0} ", result / 2);
+            // If num2 starts at 1 or below, or below num1, the list stays empty and 1 is printed.
+            Console.WriteLine("O menor número positivo divisível pela sequência fornecida é: {0} ", result);
             Console.ReadKey();
         }
     }

@@ -28,19 +28,19 @@ namespace Questao25.Tests
         }
 
         [Fact]
-        public void PrintsTheResultForTheSecondNumber()
+        public void PrintsTheResultForTheSequenceFromTheFirstToTheSecondNumber()
         {
-            var (output, _) = Run("1\n4\n");
+            var (output, _) = Run("5\n5\n");
 
-            Assert.Contains("O menor número positivo divisível pela sequência fornecida é: 3 ", output);
+            Assert.Contains("O menor número positivo divisível pela sequência fornecida é: 5 ", output);
         }
 
         [Fact]
-        public void PrintsZeroWhenTheSecondNumberIsOneOrBelow()
+        public void PrintsOneWhenTheSecondNumberIsOneOrBelow()
         {
             var (output, _) = Run("1\n1\n");
 
-            Assert.Contains("O menor número positivo divisível pela sequência fornecida é: 0 ", output);
+            Assert.Contains("O menor número positivo divisível pela sequência fornecida é: 1 ", output);
         }
 
         [Fact]
